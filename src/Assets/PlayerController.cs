@@ -1,0 +1,26 @@
+using UnityEngine;
+
+public partial class PlayerController : MonoBehaviour 
+{
+    //Start is called before the first frame update
+    void Start()
+    {
+        //Sets local rigidbody variable to apply force on the player collider
+        prBody = GetComponent<Rigidbody>();
+        //Sets local variable to the camera focus object
+        focalPoint = GameObject.Find("CameraFocus");
+    }
+
+    //Once per frame
+    void Update()
+    {
+        float verticalInput = Input.GetAxis("Vertical");
+        prBody.AddForce(focalPoint.transform.forward * verticalInput * mSpeed);
+        //Resets the level when the player falls below -40 on the y axis
+        if (transform.position.y < -40)
+        {
+            Application.LoadLevel(Application.loadedLevel);
+        }
+    }
+    
+}

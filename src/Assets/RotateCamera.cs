@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public partial class RotateCamera : MonoBehaviour
+{
+   //Start is only done once
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        float horizontalInput = Input.GetAxis("Horizontal");
+        transform.Rotate(Vector3.up, horizontalInput * rotationSpeed * Time.deltaTime);
+    }
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public partial class enemyController : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+        erBody = GetComponent<Rigidbody>();
+        Player = GameObject.Find("Player");
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        Vector3 FollowDirection = (Player.transform.position - transform.position).normalized;
+        erBody.AddForce(FollowDirection * mSpeed);
+    }
+
+}
