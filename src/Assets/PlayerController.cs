@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class PlayerController : MonoBehaviour 
 {
+    public float mSpeed = 5.0f;
+    private Rigidbody prBody;
+    private GameObject focalPoint;
     //Start is called before the first frame update
     void Start()
     {

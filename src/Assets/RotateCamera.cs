@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class RotateCamera : MonoBehaviour
 {
+    public float rotationSpeed = 50.0f;
    //Start is only done once
     void Start()
     {

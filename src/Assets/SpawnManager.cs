@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class SpawnManager : MonoBehaviour
 {
+    public GameObject ePrefab;
     public float spawnRange = 9.0f;
 
     // Start is called before the first frame update

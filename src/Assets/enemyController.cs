@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class enemyController : MonoBehaviour
 {
+    public float mSpeed = 3.0f;
+    private Rigidbody erBody;
+    private GameObject Player;
     // Start is called before the first frame update
     void Start()
     {
