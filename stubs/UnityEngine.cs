@@ -85,6 +85,7 @@ public class MonoBehaviour
         {
             if (!part.started) part.Call("Start");
             part.started = true;
+            part.Call("FixedUpdate");
             part.Call("Update");
         }
     }

@@ -14,8 +14,8 @@ public partial class PlayerController : MonoBehaviour
         focalPoint = GameObject.Find("CameraFocus");
     }
 
-    //Once per frame
-    void Update()
+    //Once per physics step
+    void FixedUpdate()
     {
         float verticalInput = Input.GetAxis("Vertical");
         prBody.AddForce(focalPoint.transform.forward * verticalInput * mSpeed);

@@ -12,8 +12,8 @@ public partial class enemyController : MonoBehaviour
         Player = GameObject.Find("Player");
     }
 
-    // Update is called once per frame
-    void Update()
+    // FixedUpdate is called once per physics step
+    void FixedUpdate()
     {
         Vector3 FollowDirection = (Player.transform.position - transform.position).normalized;
         erBody.AddForce(FollowDirection * mSpeed);
